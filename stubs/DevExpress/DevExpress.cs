@@ -1,0 +1,164 @@
+// Stand-in for DevExpress's WinForms grid and editor controls, which no registry here serves.
+// Built on plain WinForms controls, with only the types and members FormDataAktar uses: a
+// GridControl is a DataGridView that shows its DataSource, a GridLookUpEdit is a drop-down list
+// of its Properties.DataSource whose EditValue is the chosen row's ValueMember. The view options
+// are kept as set; the plain controls have nothing to draw them with.
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : DataGridView
+    {
+        public GridControl()
+        {
+            ReadOnly = true;
+            AllowUserToAddRows = false;
+        }
+
+        public BaseView MainView { get; set; }
+
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class BaseView : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+
+        public GridControl GridControl { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle
+    {
+        None,
+        RowFocus
+    }
+
+    public class GridView : BaseView
+    {
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+    }
+
+    public class GridOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+    }
+
+    public class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines
+    {
+        Combo
+    }
+
+    // The drop-down list draws its own button.
+    public class EditorButton
+    {
+        public EditorButton(ButtonPredefines kind)
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemGridLookUpEdit : ISupportInitialize
+    {
+        private readonly GridLookUpEdit sahibi;
+        private object dataSource;
+        private string displayMember = "";
+        private string valueMember = "";
+
+        internal RepositoryItemGridLookUpEdit(GridLookUpEdit sahibi)
+        {
+            this.sahibi = sahibi;
+        }
+
+        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
+
+        public GridView PopupView { get; set; }
+
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; Bagla(); }
+        }
+
+        public string DisplayMember
+        {
+            get { return displayMember; }
+            set { displayMember = value; Bagla(); }
+        }
+
+        public string ValueMember
+        {
+            get { return valueMember; }
+            set { valueMember = value; Bagla(); }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        // The list shows the rows by DisplayMember and starts with none chosen, as the editor does.
+        private void Bagla()
+        {
+            sahibi.DataSource = dataSource;
+            sahibi.DisplayMember = displayMember;
+            sahibi.ValueMember = valueMember;
+            sahibi.SelectedIndex = -1;
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public class GridLookUpEdit : ComboBox
+    {
+        public GridLookUpEdit()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            Properties = new RepositoryItemGridLookUpEdit(this);
+        }
+
+        public RepositoryItemGridLookUpEdit Properties { get; }
+
+        public object EditValue
+        {
+            get { return SelectedIndex < 0 ? null : SelectedValue; }
+        }
+    }
+}
