@@ -1,5 +1,6 @@
 using System;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BayiSubD_Projesi_Migration.ServiceReferenceSubd;
 
@@ -32,7 +33,9 @@ namespace BayiSubD_Projesi_Migration
             try
             {
                 ServiceSubdClient servis = new ServiceSubdClient(new BasicHttpBinding(), new EndpointAddress(textBoxWebServiceAdres.Text));
-                BayiBilgi bayi = servis.BayiBilgileriAl(bayiVkno, bayiSifresi);
+                // The call runs off the window's thread: under Mono, a WCF call made on it can wait
+                // on the window's own message loop until it times out.
+                BayiBilgi bayi = Task.Run(() => servis.BayiBilgileriAl(bayiVkno, bayiSifresi)).GetAwaiter().GetResult();
                 servis.Close();
                 if (bayi != null)
                     Kutuphanem.messageboxlarım.bilgi_mesaj("Bağlantı Sağlandı.", "");
