@@ -25,7 +25,7 @@ namespace Kutuphanem
             {
                 ekran.Text = baslik;
                 ekran.Size = new Size(800, 500);
-                ekran.Controls.Add(new DataGridView { Name = "dataGridViewSonuc", Dock = DockStyle.Fill, DataSource = tablo, ReadOnly = true });
+                ekran.Controls.Add(new DataGridView { Name = "dataGridViewSonuc", Dock = DockStyle.Fill, DataSource = tablo, ReadOnly = true, AllowUserToAddRows = false });
                 ekran.Controls.Add(new TextBox { Name = "textBoxSql", Dock = DockStyle.Top, Multiline = true, ReadOnly = true, Height = 60, Text = sql });
                 ekran.ShowDialog();
             }

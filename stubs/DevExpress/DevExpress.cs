@@ -15,9 +15,9 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
     {
+        // Like the grid, no line for a new row.
         public GridControl()
         {
-            ReadOnly = true;
             AllowUserToAddRows = false;
         }
 
