@@ -30,7 +30,7 @@ namespace BayiSubD.Tests
         /// <summary>
         /// Opens the settings window, fills it through doldur and saves it with Kaydet.
         /// </summary>
-        public static void Kaydet(Action<FormAyarlar> doldur)
+        internal static void Kaydet(Action<FormAyarlar> doldur)
         {
             FormAyarlar ayarlar = new FormAyarlar();
             ayarlar.Show();
