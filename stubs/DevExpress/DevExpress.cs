@@ -94,9 +94,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemGridLookUpEdit : ISupportInitialize
     {
         private readonly GridLookUpEdit sahibi;
-        private object dataSource;
-        private string displayMember = "";
-        private string valueMember = "";
 
         internal RepositoryItemGridLookUpEdit(GridLookUpEdit sahibi)
         {
@@ -107,22 +104,24 @@ namespace DevExpress.XtraEditors.Repository
 
         public GridView PopupView { get; set; }
 
+        // Each is the list's own; a change rebinds it, and the list then starts with none chosen,
+        // as the editor does.
         public object DataSource
         {
-            get { return dataSource; }
-            set { dataSource = value; Bagla(); }
+            get { return sahibi.DataSource; }
+            set { sahibi.DataSource = value; sahibi.SelectedIndex = -1; }
         }
 
         public string DisplayMember
         {
-            get { return displayMember; }
-            set { displayMember = value; Bagla(); }
+            get { return sahibi.DisplayMember; }
+            set { sahibi.DisplayMember = value; sahibi.SelectedIndex = -1; }
         }
 
         public string ValueMember
         {
-            get { return valueMember; }
-            set { valueMember = value; Bagla(); }
+            get { return sahibi.ValueMember; }
+            set { sahibi.ValueMember = value; sahibi.SelectedIndex = -1; }
         }
 
         public void BeginInit()
@@ -131,15 +130,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public void EndInit()
         {
-        }
-
-        // The list shows the rows by DisplayMember and starts with none chosen, as the editor does.
-        private void Bagla()
-        {
-            sahibi.DataSource = dataSource;
-            sahibi.DisplayMember = displayMember;
-            sahibi.ValueMember = valueMember;
-            sahibi.SelectedIndex = -1;
         }
     }
 }
