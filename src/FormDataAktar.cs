@@ -71,7 +71,7 @@ namespace BayiSubD_Projesi_Migration
         void ClipboardOku()
         {
             IDataObject a = Clipboard.GetDataObject();
-            if (a.GetDataPresent(DataFormats.Text))
+            if (a != null && a.GetDataPresent(DataFormats.Text))
             {
                 Sonclipboarddegeri = (string)a.GetData(DataFormats.Text);
                 tabloclp = Kutuphanem.stringislem.yazıyı_DataTableDonustur(Sonclipboarddegeri);
@@ -82,6 +82,16 @@ namespace BayiSubD_Projesi_Migration
         private void buttonAktar_Click(object sender, EventArgs e)
         {
             int kur = 1;
+            if (gridLookUpEdit1.EditValue == null)
+            {
+                Kutuphanem.messageboxlarım.hata_mesaj("Bayi Seçiniz.", "Hata!");
+                return;
+            }
+            if (tabloclp == null)
+            {
+                Kutuphanem.messageboxlarım.hata_mesaj("Önce Panoyu Okuyunuz.", "Hata!");
+                return;
+            }
 
             using (BayiProjesiEntities DT_B = new BayiProjesiEntities())
             {
@@ -321,6 +331,11 @@ namespace BayiSubD_Projesi_Migration
 
         private void button3_Click(object sender, EventArgs e)
         {
+            if (gridLookUpEdit1.EditValue == null)
+            {
+                Kutuphanem.messageboxlarım.hata_mesaj("Bayi Seçiniz.", "Hata!");
+                return;
+            }
             using (BayiProjesiEntities DT_B = new BayiProjesiEntities())
             {
                 int bayiid = Convert.ToInt32((gridLookUpEdit1.EditValue).ToString());

@@ -161,6 +161,22 @@ namespace BayiSubD.Tests
         }
 
         [Fact]
+        public void AktarVeSil_PanoBosVeyaOkunmadanYaDaBayiSecilmedenUyarirHicbirSeyYazmaz()
+        {
+            FormDataAktar aktar = Pencere("Bayi B");
+            Clipboard.Clear();
+            Ekran.Tikla(aktar, "buttonPanoOku");
+            Assert.Equal("Hata!: Önce Panoyu Okuyunuz.", Aktar(aktar));
+            PanoOku(aktar, Satir("2026-12-01", "D1", "C1", "U1", "20", "12", "3", "10", "0"));
+            Ekran.Bul<ComboBox>(aktar, "gridLookUpEdit1").SelectedIndex = -1;
+            Assert.Equal("Hata!: Bayi Seçiniz.", Aktar(aktar));
+            Assert.Equal("Hata!: Bayi Seçiniz.", Ekran.Calistir(() => Ekran.Tikla(aktar, "button3")).Single());
+
+            using (BayiProjesiEntities db = new BayiProjesiEntities())
+                Assert.Equal(new[] { 0, 0 }, new[] { db.BayiyeAktarilacakBelgeler.Count(), db.Cariler.Count() });
+        }
+
+        [Fact]
         public void Sil_SecilenBayininAktarilmayanBelgeleriVeDetaylariSilinirDigerleriKalir()
         {
             using (BayiProjesiEntities db = new BayiProjesiEntities())
