@@ -47,7 +47,8 @@ namespace BayiSubD.Tests
             acilan.Add(aktar);
             aktar.Show();
             ComboBox liste = Ekran.Bul<ComboBox>(aktar, "gridLookUpEdit1");
-            liste.SelectedIndex = liste.FindStringExact(bayi);
+            if (bayi != null)
+                liste.SelectedIndex = liste.FindStringExact(bayi);
             return aktar;
         }
 
@@ -167,10 +168,10 @@ namespace BayiSubD.Tests
             Clipboard.Clear();
             Ekran.Tikla(aktar, "buttonPanoOku");
             Assert.Equal("Hata!: Önce Panoyu Okuyunuz.", Aktar(aktar));
-            PanoOku(aktar, Satir("2026-12-01", "D1", "C1", "U1", "20", "12", "3", "10", "0"));
-            Ekran.Bul<ComboBox>(aktar, "gridLookUpEdit1").SelectedIndex = -1;
-            Assert.Equal("Hata!: Bayi Seçiniz.", Aktar(aktar));
-            Assert.Equal("Hata!: Bayi Seçiniz.", Ekran.Calistir(() => Ekran.Tikla(aktar, "button3")).Single());
+
+            FormDataAktar bayisiz = PanoOku(Pencere(null), Satir("2026-12-01", "D1", "C1", "U1", "20", "12", "3", "10", "0"));
+            Assert.Equal(new[] { "Hata!: Bayi Seçiniz.", "Hata!: Bayi Seçiniz." },
+                Ekran.Calistir(() => { Ekran.Tikla(bayisiz, "buttonAktar"); Ekran.Tikla(bayisiz, "button3"); }));
 
             using (BayiProjesiEntities db = new BayiProjesiEntities())
                 Assert.Equal(new[] { 0, 0 }, new[] { db.BayiyeAktarilacakBelgeler.Count(), db.Cariler.Count() });
