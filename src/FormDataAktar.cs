@@ -70,10 +70,10 @@ namespace BayiSubD_Projesi_Migration
         string Sonclipboarddegeri;
         void ClipboardOku()
         {
-            IDataObject a = Clipboard.GetDataObject();
-            if (a != null && a.GetDataPresent(DataFormats.Text))
+            IDataObject panoVerisi = Clipboard.GetDataObject();
+            if (panoVerisi != null && panoVerisi.GetDataPresent(DataFormats.Text))
             {
-                Sonclipboarddegeri = (string)a.GetData(DataFormats.Text);
+                Sonclipboarddegeri = (string)panoVerisi.GetData(DataFormats.Text);
                 tabloclp = Kutuphanem.stringislem.yazıyı_DataTableDonustur(Sonclipboarddegeri);
                 gridControl1.DataSource = tabloclp;
             }
@@ -95,17 +95,17 @@ namespace BayiSubD_Projesi_Migration
 
             using (BayiProjesiEntities DT_B = new BayiProjesiEntities())
             {
-                int bayiid = Convert.ToInt32((gridLookUpEdit1.EditValue).ToString());
+                int bayiid = Convert.ToInt32(gridLookUpEdit1.EditValue.ToString());
                 string belgeno = "";
                 List<BayiyeAktarilacakBelgeDetaylari> detlist = new List<BayiyeAktarilacakBelgeDetaylari>();
                 BayiyeAktarilacakBelgeler bayib = new BayiyeAktarilacakBelgeler();
 
                 for (int i = 0; i < tabloclp.Rows.Count; i++)
                 {
-                    DateTime aa = DateTime.Today;
+                    DateTime tarih = DateTime.Today;
                     try
                     {
-                        aa = Convert.ToDateTime(tabloclp.Rows[i][0].ToString());
+                        tarih = Convert.ToDateTime(tabloclp.Rows[i][0].ToString());
                     }
                     catch (Exception)
                     {
@@ -121,7 +121,7 @@ namespace BayiSubD_Projesi_Migration
                         detlist = new List<BayiyeAktarilacakBelgeDetaylari>();
 
                         bayib = new BayiyeAktarilacakBelgeler();
-                        bayib.Tarih = aa;
+                        bayib.Tarih = tarih;
                         belgeno = tabloclp.Rows[i][1].ToString();
 
                         string carikodu = tabloclp.Rows[i][2].ToString();
@@ -175,8 +175,8 @@ namespace BayiSubD_Projesi_Migration
                         bayib.Isk = 0;
                         bayib.Kdv = 0;
                         bayib.Net = 0;
-                        bayib.Tarih = aa;
-                        bayib.Vade = aa;
+                        bayib.Tarih = tarih;
+                        bayib.Vade = tarih;
                         DT_B.BayiyeAktarilacakBelgeler.Add(bayib);
                         DT_B.SaveChanges();
                     }
@@ -338,7 +338,7 @@ namespace BayiSubD_Projesi_Migration
             }
             using (BayiProjesiEntities DT_B = new BayiProjesiEntities())
             {
-                int bayiid = Convert.ToInt32((gridLookUpEdit1.EditValue).ToString());
+                int bayiid = Convert.ToInt32(gridLookUpEdit1.EditValue.ToString());
 
                 var belgelist = DT_B.BayiyeAktarilacakBelgeler.Where(b => b.Aktarildi == false && b.BayiId == bayiid);
                 foreach (BayiyeAktarilacakBelgeler belge in belgelist.ToList())
@@ -359,8 +359,8 @@ namespace BayiSubD_Projesi_Migration
             CheckForIllegalCrossThreadCalls = false;
             using (BayiProjesiEntities DT_B = new BayiProjesiEntities())
             {
-                var asa = DT_B.Bayiler.Where(b => b.Yonetici == false).Select(b => new { b.Id, b.BayiUnvani }).ToList();
-                this.gridLookUpEdit1.Properties.DataSource = asa;
+                var bayiListesi = DT_B.Bayiler.Where(b => b.Yonetici == false).Select(b => new { b.Id, b.BayiUnvani }).ToList();
+                this.gridLookUpEdit1.Properties.DataSource = bayiListesi;
                 this.gridLookUpEdit1.Properties.DisplayMember = "BayiUnvani";
                 this.gridLookUpEdit1.Properties.ValueMember = "Id";
             }
